@@ -9,6 +9,10 @@ namespace Brilator.FaceID
     public class DEV_G223 : IHWDevType
     {
         /// <summary>
+        /// 设备类型代码
+        /// </summary>
+        public short HWDevType { get { return 16; } }
+        /// <summary>
         /// 代表设备的本地申明字符串
         /// </summary>
         public string LocalizedDisplayStr { get { return "G223"; } }

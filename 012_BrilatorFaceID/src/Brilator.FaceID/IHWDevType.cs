@@ -13,7 +13,7 @@ namespace Brilator.FaceID
 		short HWDevType { get; }
 
 		/// <summary>
-		/// 是否是: Base64编码下的斜杠('/')被替换为了大于号('>')
+		/// 是否是: Base64编码下的斜杠('/')被替换为了尖括号
 		/// </summary>
 		bool IsBase64SlashReplacedWithAngle { get; }
 

@@ -23,7 +23,7 @@ namespace Brilator.FaceID
         /// <summary>
         /// 工号最大长度
         /// </summary>
-        public string MaxValueInEmployeeCode { get { return "n" + 8; } }
+        public string MaxValueInEmployeeCode { get { return "n8"; } }
         /// <summary>
         /// 是否可接收人员照片
         /// </summary>

@@ -1,5 +1,4 @@
 using System;
-using Brilator.FaceID;
 using System.Collections.Generic;
 
 

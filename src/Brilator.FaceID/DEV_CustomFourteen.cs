@@ -26,9 +26,9 @@ namespace Brilator.FaceID
         public bool CanAutoUpload { get { return false; } }
         ///<summary>默认固件名称</summary>
         public string FirmwareFileName { get { return "C338A"; } }
-        ///<summary>9.1:内置module数 </summary>
+        ///<summary>内置module数 </summary>
         public int ModuleCount { get { return 18; } }
-        ///<summary>9.5:算法库版本 </summary>
+        ///<summary>算法库版本 </summary>
         public string AlgorithmVersion { get { return DeviceRelated.AlgorithmVersion[0]; } }
         ///<summary>指令码列表</summary>
         public List<string> CommandStrings

@@ -162,7 +162,7 @@ namespace Brilator.FaceID
 		}
 		#endregion
 
-		#region Constructori
+		#region Constructor
 		public DEV_F810 ()
 		{
 		}

@@ -117,17 +117,17 @@ namespace Brilator.FaceID
 		{
 			get
 			{
-				List<string> lis = new List<string>();
-				lis.AddRange(DeviceRelated.BasicOperation);
+				List<string> list = new List<string>();
+				list.AddRange(DeviceRelated.BasicOperation);
 				if (CanReceivePic)
-					lis.AddRange(DeviceRelated.PictureOperation);
+					list.AddRange(DeviceRelated.PictureOperation);
 				if (CanSetPassword)
-					lis.AddRange(DeviceRelated.CypherCommunication);
+					list.AddRange(DeviceRelated.CypherCommunication);
 				if (CanSupportAdvancedCmd)
-					lis.AddRange(DeviceRelated.AdvancedOperation);
+					list.AddRange(DeviceRelated.AdvancedOperation);
 				if (CanSupportPhoto)
-					lis.AddRange(DeviceRelated.PhotoOperation);
-				return lis;
+					list.AddRange(DeviceRelated.PhotoOperation);
+				return list;
 			}
 		}
 

@@ -72,22 +72,22 @@ namespace Brilator.FaceID {
 		/// </summary>
 		public List<String> CommandStrings {
 			get {
-				List<String> temp = new List<string>();
-				temp.AddRange(DeviceRelated.BasicOperation);
+				List<String> list = new List<string>();
+				list.AddRange(DeviceRelated.BasicOperation);
 				if (CanReceivePic) {
-					temp.AddRange(DeviceRelated.PictureOperation);
+					list.AddRange(DeviceRelated.PictureOperation);
 				}
 				if (CanSetPassword) {
-					temp.AddRange(DeviceRelated.CypherCommunication);
+					list.AddRange(DeviceRelated.CypherCommunication);
 				}
 				if (CanSupportAdvancedCmd) {
-					temp.AddRange(DeviceRelated.AdvancedOperation);
+					list.AddRange(DeviceRelated.AdvancedOperation);
 				}
 				if (CanSupportPhoto) {
-					temp.AddRange(DeviceRelated.PhotoOperation);
+					list.AddRange(DeviceRelated.PhotoOperation);
 				}
 
-				return temp;
+				return list;
 			}
 		}
 
